@@ -7,6 +7,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -276,14 +277,15 @@ namespace Telerik.Web.UI
             RadComboBoxItem selectedItem = SelectedItem;
             foreach (RadComboBoxItem item in items)
             {
+                writer.WriteBeginTag(CheckBoxes ? "div" : "option");
+                if (!CheckBoxes)
+                    writer.WriteAttribute("value", item.Value, true);
+                if (item.CssClass != "")
+                    writer.WriteAttribute("class", item.CssClass, true);
+                if (item.ToolTip != "")
+                    writer.WriteAttribute("title", item.ToolTip, true);
                 if (!CheckBoxes)
                 {
-                    writer.WriteBeginTag("option");
-                    writer.WriteAttribute("value", item.Value, true);
-                    if (item.CssClass != "")
-                        writer.WriteAttribute("class", item.CssClass, true);
-                    if (item.ToolTip != "")
-                        writer.WriteAttribute("title", item.ToolTip, true);
                     if (item == selectedItem)
                         writer.WriteAttribute("selected", "selected");
                     if (!item.Enabled || item.IsSeparator)
@@ -294,31 +296,20 @@ namespace Telerik.Web.UI
                     continue;
                 }
 
-                if (item.CssClass != "")
-                    writer.AddAttribute(HtmlTextWriterAttribute.Class, item.CssClass);
-                if (item.ToolTip != "")
-                    writer.AddAttribute(HtmlTextWriterAttribute.Title, item.ToolTip);
-                writer.RenderBeginTag(HtmlTextWriterTag.Div);
-                writer.RenderBeginTag(HtmlTextWriterTag.Label);
-                writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
-                writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
-                writer.AddAttribute(HtmlTextWriterAttribute.Value, item.Value);
+                writer.Write("><label>");
+                writer.WriteBeginTag("input");
+                writer.WriteAttribute("type", "checkbox");
+                writer.WriteAttribute("name", UniqueID);
+                writer.WriteAttribute("value", item.Value, true);
                 if (item.Checked)
-                    writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+                    writer.WriteAttribute("checked", "checked");
                 if (!item.Enabled || !IsEnabled)
-                    writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
-                writer.RenderBeginTag(HtmlTextWriterTag.Input);
-                writer.RenderEndTag();
+                    writer.WriteAttribute("disabled", "disabled");
+                writer.Write(HtmlTextWriter.SelfClosingTagEnd);
                 if (item.ImageUrl != "")
-                {
-                    writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveUrl(item.ImageUrl));
-                    writer.AddAttribute(HtmlTextWriterAttribute.Alt, "");
-                    writer.RenderBeginTag(HtmlTextWriterTag.Img);
-                    writer.RenderEndTag();
-                }
+                    writer.Write("<img src=\"" + HttpUtility.HtmlAttributeEncode(ResolveUrl(item.ImageUrl)) + "\" alt=\"\" />");
                 writer.WriteEncodedText(item.Text);
-                writer.RenderEndTag();
-                writer.RenderEndTag();
+                writer.Write("</label></div>");
             }
         }
     }

@@ -168,7 +168,7 @@ public partial class reports_edit : System.Web.UI.Page
         RadTabStrip1.FindTabByText("Expiring Passwords Settings").Enabled = false;
         RadTabStrip1.FindTabByText("Security Admin Report Options").Enabled = true;
 
-        int ReportsSelectedValue = Convert.ToInt32(Reports.SelectedValue);
+        int ReportsSelectedValue = Reports.SelectedValue == "" ? -1 : Convert.ToInt32(Reports.SelectedValue);
             
         switch (ReportsSelectedValue)
         {
