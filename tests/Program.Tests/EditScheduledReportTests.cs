@@ -99,6 +99,8 @@ namespace Program.Tests
 
             Assert.Contains("id=\"WarningDiv\"", page.Html);
             Assert.Equal(new[] { "", "0", "17" }, page.Items("Reports").Where(i => !i.Disabled).Select(i => i.Value).ToArray());
+            page = site.Browser("bob").Post(page, "Reports", ("Reports", "4"));
+            Assert.Equal("17", page.Selected("Reports"));
             Assert.DoesNotContain("id=\"WarningDiv\"", site.Browser("alice").Get(Edit + 4).Html);
         }
 
@@ -186,7 +188,10 @@ namespace Program.Tests
         {
             Report(10, "ReportName, ReportType, Interval", "'Interval', 6, 'O'");
             Browser alice = site.Browser("alice");
-            WebPage page = alice.Post(alice.Get(Edit + 10), "Interval$3", ("Interval", "M"));
+            WebPage page = alice.Post(alice.Get(Edit + 10), "Interval$3", ("Interval", "M"), ("RadTabStrip1", "1"));
+
+            Assert.False(page.Hidden("SchedulePage"));
+            Assert.True(page.Hidden("ReportSettingsPage"));
 
             Assert.Contains("id=\"MonthlyDiv\"", page.Html);
             Assert.DoesNotContain("id=\"OneTimeDiv\"", page.Html);
@@ -241,10 +246,13 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void Save_EveryListAndActivityChecked_StoredAsAll()
+        public void Save_NoneOrEveryListAndActivityChecked_StoredAsAll()
         {
-            Report(13, "ReportName, ReportType", "'All', 0");
+            Report(13, "ReportName, ReportType, AuditingPasswordListID, AuditingActivity", "'All', 0, '1', 'Email Sent'");
             Browser alice = site.Browser("alice");
+            alice.Post(alice.Get(Edit + 13), "SaveButton", ("PasswordListComboBox", null), ("ActivityTypeComboBox", null));
+            Assert.Equal("|All Activities", Row(13, "AuditingPasswordListID, AuditingActivity"));
+
             WebPage page = alice.Get(Edit + 13);
             var changes = page.Items("PasswordListComboBox").Select(i => ("PasswordListComboBox", i.Value))
                 .Concat(page.Items("ActivityTypeComboBox").Select(i => ("ActivityTypeComboBox", i.Value))).ToArray();
@@ -256,8 +264,12 @@ namespace Program.Tests
         [Fact]
         public void Save_SecurityAdminReports_StoreTheUserOrTheGroup()
         {
-            Report(14, "ReportName, ReportType", "'Permissions', 24");
+            Report(14, "ReportName, ReportType, SA_UserID", "'Permissions', 6, 'carl'");
             Browser alice = site.Browser("alice");
+            alice.Post(alice.Get(Edit + 14), "SaveButton");
+            Assert.Equal("carl", Row(14, "SA_UserID"));
+
+            Report(14, "ReportName, ReportType", "'Permissions', 24");
             alice.Post(alice.Get(Edit + 14), "SaveButton", ("UsersSecurityGroups", "Carl Clerk"), ("SecurityAdminSites", "1"), ("Duration", "90"));
             Assert.Equal("carl||1|0", Row(14, "SA_UserID, SA_SecurityGroupName, SiteID, SA_Duration"));
 

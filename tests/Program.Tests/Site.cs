@@ -181,7 +181,7 @@ namespace Program.Tests
                 if (name == "" || tag.Contains("disabled=") || ((type == "checkbox" || type == "radio") && !tag.Contains("checked=")))
                     continue;
                 Match value = Regex.Match(tag, "value=\"([^\"]*)\"");
-                fields.Add(new(name, value.Success ? WebUtility.HtmlDecode(value.Groups[1].Value) : "on"));
+                fields.Add(new(name, value.Success ? WebUtility.HtmlDecode(value.Groups[1].Value) : type == "checkbox" || type == "radio" ? "on" : ""));
             }
             foreach (Match select in Regex.Matches(page.Html, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
             {
