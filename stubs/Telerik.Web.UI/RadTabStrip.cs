@@ -107,8 +107,12 @@ namespace Telerik.Web.UI
             Page.ClientScript.RegisterClientScriptBlock(typeof(RadTabStrip), "select", SelectScript, true);
         }
 
+        private const string Skin = "<style type=\"text/css\">.rtsLink {display:inline-block; padding:3px 10px; border:1px solid #9cb6d6; text-decoration:none}"
+            + " .rtsSelected {background-color:#dbe7f5; font-weight:bold} .rtsDisabled {color:#999}</style>";
+
         protected override void RenderContents(HtmlTextWriter writer)
         {
+            writer.Write(Skin);
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
             writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_state");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);

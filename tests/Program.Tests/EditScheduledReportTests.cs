@@ -146,6 +146,10 @@ namespace Program.Tests
             page = alice.Post(page, "Reports", ("Reports", "25"));
             Assert.Equal("Security Group", page.Text("UserGroupLabel"));
             Assert.True(page.Disabled("Duration"));
+
+            page = alice.Post(alice.Post(alice.Post(page, "Reports", ("Reports", "3")), "Reports", ("Reports", "5")), "Reports", ("Reports", "3"));
+            Assert.Equal("What has a user been doing lately?", page.Text("ReportNameLabel"));
+            Assert.Equal(new[] { "7", "30", "90" }, page.Items("Duration").Select(i => i.Value).ToArray());
         }
 
         [Fact]

@@ -34,9 +34,6 @@ namespace Passwordstate
                 + "    .HideClass {display:none}" + Environment.NewLine
                 + "    .ShowClass {display:block}" + Environment.NewLine
                 + "    .infoBox {border:1px solid #9cb6d6; background-color:#eef4fb; padding:4px}" + Environment.NewLine
-                + "    .rtsLink {display:inline-block; padding:3px 10px; border:1px solid #9cb6d6; text-decoration:none}" + Environment.NewLine
-                + "    .rtsSelected {background-color:#dbe7f5; font-weight:bold}" + Environment.NewLine
-                + "    .rtsDisabled {color:#999}" + Environment.NewLine
                 + "</style>";
         }
     }

@@ -207,12 +207,12 @@ public partial class reports_edit : System.Web.UI.Page
             case 3:
                 ReportNameLabel.Text = "What has a user been doing lately?";
                 ReportDescriptionLabel.Text = "Show all auditing activity for a user.";
-                Duration.FindItemByText("Past 6 Months").Remove();
-                Duration.FindItemByText("Past Year").Remove();
-                Duration.FindItemByText("Past 1.5 Years").Remove();
-                Duration.FindItemByText("Past 2 Years").Remove();
-                Duration.FindItemByText("Past 2.5 Years").Remove();
-                Duration.FindItemByText("Past 3 Years").Remove();
+                Duration.FindItemByText("Past 6 Months")?.Remove();
+                Duration.FindItemByText("Past Year")?.Remove();
+                Duration.FindItemByText("Past 1.5 Years")?.Remove();
+                Duration.FindItemByText("Past 2 Years")?.Remove();
+                Duration.FindItemByText("Past 2.5 Years")?.Remove();
+                Duration.FindItemByText("Past 3 Years")?.Remove();
                 EnableControls(true, false, true);
                 break;
             case 4:
@@ -222,7 +222,7 @@ public partial class reports_edit : System.Web.UI.Page
                 break;
             case 5:
                 ReportNameLabel.Text = "Who hasn't logged in recently?";
-                Duration.FindItemByValue("0").Remove();
+                Duration.FindItemByValue("0")?.Remove();
                 ReportDescriptionLabel.Text = "Show a list of user accounts who have not logged in recently.";
                 EnableControls(false, false, true);
                 break;
