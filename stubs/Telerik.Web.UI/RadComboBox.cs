@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
-using System.ComponentModel;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -13,7 +12,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public enum RadComboBoxSort { None, Ascending, Descending }
+    public enum RadComboBoxSort { None, Ascending }
 
     public class RadComboBoxSelectedIndexChangedEventArgs : EventArgs
     {
@@ -93,9 +92,9 @@ namespace Telerik.Web.UI
                     other.Selected = false;
         }
 
-        internal void SortByText(bool descending)
+        internal void SortByText()
         {
-            List<RadComboBoxItem> sorted = descending ? this.OrderByDescending(i => i.Text).ToList() : this.OrderBy(i => i.Text).ToList();
+            List<RadComboBoxItem> sorted = this.OrderBy(i => i.Text).ToList();
             for (int i = 0; i < sorted.Count; i++)
                 Items[i] = sorted[i];
         }
@@ -106,13 +105,6 @@ namespace Telerik.Web.UI
             item.Owner = this;
             if (item.Selected)
                 SelectOnly(item);
-        }
-
-        protected override void SetItem(int index, RadComboBoxItem item)
-        {
-            this[index].Owner = null;
-            base.SetItem(index, item);
-            item.Owner = this;
         }
 
         protected override void RemoveItem(int index)
@@ -196,8 +188,8 @@ namespace Telerik.Web.UI
 
         public void SortItems()
         {
-            if (Sort != RadComboBoxSort.None)
-                items.SortByText(Sort == RadComboBoxSort.Descending);
+            if (Sort == RadComboBoxSort.Ascending)
+                items.SortByText();
         }
 
         protected override object SaveViewState()

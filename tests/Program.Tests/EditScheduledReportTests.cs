@@ -163,6 +163,7 @@ namespace Program.Tests
             Assert.DoesNotContain("id=\"AuditingSecAdmin\"", page.Html);
             Assert.Equal(new[] { @"\Servers" }, Texts(page, "PasswordListComboBox"));
             Assert.Equal("HideClass", page.Items("ActivityTypeComboBox").Single(i => i.Value == "Email Sent").Class);
+            Assert.Contains(".HideClass {display:none}", page.Html);
 
             Browser alice = site.Browser("alice");
             page = alice.Post(alice.Get(Edit + 8), "Reports", ("Reports", "0"));
