@@ -38,6 +38,9 @@ namespace Telerik.Web.UI
             + "var t=a.replace(/_state$/,'');var l=document.getElementById(t).getElementsByTagName('a');for(var k=0;k<l.length;k++)l[k].className='rtsLink';"
             + "document.getElementById(t+'_tab'+i).className='rtsLink rtsSelected';return false;}";
 
+        private const string Skin = "<style type=\"text/css\">.rtsLink {display:inline-block; padding:3px 10px; border:1px solid #9cb6d6; text-decoration:none}"
+            + " .rtsSelected {background-color:#dbe7f5; font-weight:bold} .rtsDisabled {color:#999}</style>";
+
         private readonly RadTabCollection tabs = new RadTabCollection();
 
         public RadTabStrip() : base(HtmlTextWriterTag.Div)
@@ -106,9 +109,6 @@ namespace Telerik.Web.UI
                 multiPage.SelectedPageViewID = tabs[SelectedIndex].PageViewID;
             Page.ClientScript.RegisterClientScriptBlock(typeof(RadTabStrip), "select", SelectScript, true);
         }
-
-        private const string Skin = "<style type=\"text/css\">.rtsLink {display:inline-block; padding:3px 10px; border:1px solid #9cb6d6; text-decoration:none}"
-            + " .rtsSelected {background-color:#dbe7f5; font-weight:bold} .rtsDisabled {color:#999}</style>";
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

@@ -37,7 +37,8 @@ namespace Program.Tests
 
         private static string[] Texts(WebPage page, string id) => page.Items(id).Select(i => i.Text).ToArray();
 
-        private static bool TabEnabled(WebPage page, string text) => page.Element("RadTabStrip1").Contains("href=\"#\" onclick=\"return RadTabStrip_Select(&#39;RadTabStrip1_state&#39;,") && page.Element("RadTabStrip1").Split("</a>").Any(t => t.EndsWith(">" + text));
+        // An enabled tab is a link; a disabled one is a span.
+        private static bool TabEnabled(WebPage page, string text) => page.Element("RadTabStrip1").Split("</a>").Any(t => t.EndsWith(">" + text));
 
         [Fact]
         public void Open_ShowsEverySavedSetting()
