@@ -39,6 +39,9 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $site;
+        location ~* ^/(App_Data|bin)/ {
+            return 404;
+        }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_index default.aspx;

@@ -47,6 +47,8 @@ namespace Program.Tests
                 "'Server audit', 'Weekly audit of servers', 'it@corp.example', 'audit', 1, 1, 0, 'W', 7, 30, 1, '2', '15', 'TUE', '1', '14', 1, 'Web', 'Primary', '1,4', 'Email Sent,Reporting', 3, '4', '5', 'carl', 'reset', '1'");
             Report(2, "ReportName, ReportType, Interval, DayOfMonth, SiteID, SA_UserID, SA_Duration", "'Carl permissions', 24, 'M', '2', '2', 'carl', '30'");
             Report(3, "ReportName, ReportType, Interval, ExpiringPasswordListIDs, ExpiringPasswordsPeriod", "'Expiring', 17, 'D', '1,5', '30'");
+            Report(17, "ReportName, ReportType, AuditingPasswordListID", "'Deleted list', 0, '9'");
+            Report(18, "ReportName, ReportType, ExpiringPasswordListIDs", "'Deleted list', 17, '9'");
             Browser alice = site.Browser("alice");
 
             WebPage page = alice.Get(Edit + 1);
@@ -90,6 +92,10 @@ namespace Program.Tests
             Assert.Equal(new[] { "5", "1" }, Checked(page, "PasswordListComboBox2"));
             Assert.Equal("30", page.Value("ExpiringPasswordsPeriod"));
             Assert.True(TabEnabled(page, "Expiring Passwords Settings"));
+
+            // A single saved list that no longer exists is left out
+            Assert.Empty(Checked(alice.Get(Edit + 17), "PasswordListComboBox"));
+            Assert.Empty(Checked(alice.Get(Edit + 18), "PasswordListComboBox2"));
         }
 
         [Fact]
@@ -129,6 +135,7 @@ namespace Program.Tests
             Assert.Equal(HttpStatusCode.Unauthorized, page.Status);
 
             Assert.Equal(HttpStatusCode.Forbidden, site.Browser("mallory").Get(Edit + 6).Status);
+            Assert.Equal(HttpStatusCode.NotFound, site.Browser("alice").Get("/App_Data/passwordstate.db").Status);
         }
 
         [Fact]
@@ -171,6 +178,10 @@ namespace Program.Tests
             Assert.Contains("id=\"AuditingSecAdmin\"", page.Html);
             Assert.Equal(new[] { @"\Finance", @"\Infrastructure\Network", @"\Servers" }, Texts(page, "PasswordListComboBox"));
             Assert.Equal("ShowClass", page.Items("ActivityTypeComboBox").Single(i => i.Value == "Email Sent").Class);
+
+            // A postback whose session has expired (a browser without its session cookie) starts it again
+            page = site.Browser("alice").Post(alice.Get(Edit + 8), "Reports", ("Reports", "0"));
+            Assert.Contains("id=\"AuditingSecAdmin\"", page.Html);
         }
 
         [Fact]
@@ -303,12 +314,13 @@ namespace Program.Tests
         [Fact]
         public void Cancel_ReturnsToTheListWithoutSaving()
         {
-            Report(16, "ReportName, ReportType", "'Kept', 6");
+            Report(16, "ReportName, ReportType", "'Kept <draft>', 6");
             Browser alice = site.Browser("alice");
             WebPage page = alice.Post(alice.Get(Edit + 16), "CancelButton", ("ReportName", "Changed"));
 
             Assert.EndsWith("/default.aspx", page.Url.AbsolutePath);
-            Assert.Equal("Kept", Row(16, "ReportName"));
+            Assert.Contains(">Kept &lt;draft&gt;</a>", page.Html);
+            Assert.Equal("Kept <draft>", Row(16, "ReportName"));
         }
     }
 }

@@ -41,9 +41,14 @@ namespace Passwordstate
                 Command(connection, sql, values).ExecuteNonQuery();
         }
 
+        // A session that has expired since the page was opened is started again for the signed-in account.
         public static string CurrentUserID
         {
-            get { return HttpContext.Current.Session["UserID"].ToString(); }
+            get
+            {
+                Common.QuerySessionStatus(HttpContext.Current.Request.Url.AbsolutePath);
+                return HttpContext.Current.Session["UserID"].ToString();
+            }
         }
     }
 }

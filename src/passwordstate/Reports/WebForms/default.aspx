@@ -16,7 +16,7 @@
     <asp:Repeater ID="ScheduledReports" runat="server">
         <HeaderTemplate><ul></HeaderTemplate>
         <ItemTemplate>
-            <li><asp:HyperLink runat="server" NavigateUrl='<%# "edit.aspx?ReportID=" + Eval("ReportID") %>' Text='<%# Eval("ReportName") %>' /></li>
+            <li><asp:HyperLink runat="server" NavigateUrl='<%# "edit.aspx?ReportID=" + Eval("ReportID") %>' Text='<%# HttpUtility.HtmlEncode(Eval("ReportName")) %>' /></li>
         </ItemTemplate>
         <FooterTemplate></ul></FooterTemplate>
     </asp:Repeater>

@@ -671,8 +671,11 @@ public partial class reports_edit : System.Web.UI.Page
 
                 if (AuditingPasswordListIDs.Count() == 1)
                 {
-                    PasswordListComboBox.SelectedValue = AuditingPasswordListIDs[0];
-                    PasswordListComboBox.SelectedItem.Checked = true;
+                    if (PasswordListComboBox.FindItemByValue(AuditingPasswordListIDs[0]) != null)
+                    {
+                        PasswordListComboBox.SelectedValue = AuditingPasswordListIDs[0];
+                        PasswordListComboBox.SelectedItem.Checked = true;
+                    }
                 }
                 else
                 {
@@ -694,8 +697,11 @@ public partial class reports_edit : System.Web.UI.Page
 
                 if (ExpiringPasswordListIDs.Count() == 1)
                 {
-                    PasswordListComboBox2.SelectedValue = ExpiringPasswordListIDs[0];
-                    PasswordListComboBox2.SelectedItem.Checked = true;
+                    if (PasswordListComboBox2.FindItemByValue(ExpiringPasswordListIDs[0]) != null)
+                    {
+                        PasswordListComboBox2.SelectedValue = ExpiringPasswordListIDs[0];
+                        PasswordListComboBox2.SelectedItem.Checked = true;
+                    }
                 }
                 else
                 {
