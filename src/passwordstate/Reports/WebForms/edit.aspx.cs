@@ -64,7 +64,7 @@ public partial class reports_edit : System.Web.UI.Page
             AppendDate.Enabled = false;
 
             QuerySites();
-            QuerySites2();
+            QuerySecurityAdminSites();
             PopulateFields();
 
             ReportName.Focus();
@@ -506,7 +506,7 @@ public partial class reports_edit : System.Web.UI.Page
         dt.Dispose();
     }
 
-    public void QuerySites2()
+    public void QuerySecurityAdminSites()
     {
         int Count = 0;
 
@@ -986,7 +986,7 @@ public partial class reports_edit : System.Web.UI.Page
         bool isValid = true;
         int ReportType = -1;
         string PasswordListID = "";
-        string ExpiringPasswordListIDs2 = "";
+        string ExpiringPasswordListIDs = "";
         string Activity = "";
         string UserAccount = "";
         string SecurityGroup = "";        
@@ -1025,7 +1025,7 @@ public partial class reports_edit : System.Web.UI.Page
 
             if (ReportType == 17)
             {
-                ExpiringPasswordListIDs2 = GetExpiringPasswordListIDs();
+                ExpiringPasswordListIDs = GetExpiringPasswordListIDs();
             }
 
             if (ReportType != 0 && ReportType != 17)
@@ -1073,7 +1073,7 @@ public partial class reports_edit : System.Web.UI.Page
                                                   AuditingQueryLastHours.Text,
                                                   AuditingQueryLastMins.Text,
                                                   siteID,
-                                                  ExpiringPasswordListIDs2,
+                                                  ExpiringPasswordListIDs,
                                                   UserAccount,
                                                   duration,
                                                   SecurityGroup,
