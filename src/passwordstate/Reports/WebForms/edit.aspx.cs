@@ -681,7 +681,7 @@ public partial class reports_edit : System.Web.UI.Page
                 {
                     for (count = 0; count <= AuditingPasswordListIDs.Count() - 1; count++)
                     {
-                        if (PasswordListComboBox.FindItemByValue(AuditingPasswordListIDs[count].ToString()) != null)
+                        if (PasswordListComboBox.FindItemByValue(AuditingPasswordListIDs[count]) != null)
                         {
                             PasswordListComboBox.SelectedValue = AuditingPasswordListIDs[count];
                             PasswordListComboBox.SelectedItem.Checked = true;
@@ -707,7 +707,7 @@ public partial class reports_edit : System.Web.UI.Page
                 {
                     for (count = 0; count <= ExpiringPasswordListIDs.Count() - 1; count++)
                     {
-                        if (PasswordListComboBox2.FindItemByValue(ExpiringPasswordListIDs[count].ToString()) != null)
+                        if (PasswordListComboBox2.FindItemByValue(ExpiringPasswordListIDs[count]) != null)
                         {
                             PasswordListComboBox2.SelectedValue = ExpiringPasswordListIDs[count];
                             PasswordListComboBox2.SelectedItem.Checked = true;
@@ -1020,7 +1020,7 @@ public partial class reports_edit : System.Web.UI.Page
                 if (AuditingUserID.Entries.Count == 0)
                     auditingUserID = "";
                 else
-                    auditingUserID = AuditingUserID.Entries[0].Value.ToString();
+                    auditingUserID = AuditingUserID.Entries[0].Value;
             }
 
             if (ReportType == 17)
@@ -1041,9 +1041,9 @@ public partial class reports_edit : System.Web.UI.Page
                 else
                 {
                     if (ReportType == 25)
-                        SecurityGroup = UsersSecurityGroups.Entries[0].Text.ToString();
+                        SecurityGroup = UsersSecurityGroups.Entries[0].Text;
                     else
-                        UserAccount = UsersSecurityGroups.Entries[0].Value.ToString();
+                        UserAccount = UsersSecurityGroups.Entries[0].Value;
                 }
             }
 
